@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class InitMenuScript : MonoBehaviour {
+
+    public static bool isSwitchUser;
+}
