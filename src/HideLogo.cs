@@ -37,7 +37,7 @@ public class HideLogo : MonoBehaviour {
         // Runs whether or not the user is switching; the Animators are disabled, freezing the
         // logos.
         yield return new WaitForSeconds(2.5f);
-        logo.GetComponentInChildren<Animator>().enabled = false;
-        logo1.GetComponentInChildren<Animator>().enabled = false;
+        logo.GetComponentInChildren<Animator>(true).enabled = false;
+        logo1.GetComponentInChildren<Animator>(true).enabled = false;
     }
 }

@@ -27,8 +27,8 @@ namespace UnityEngine {
             activeSelf = value;
         }
 
-        public T GetComponentInChildren<T>() {
-            return components.OfType<T>().First();
+        public T GetComponentInChildren<T>(bool includeInactive = false) {
+            return includeInactive || activeSelf ? components.OfType<T>().First() : default;
         }
     }
 
@@ -38,10 +38,9 @@ namespace UnityEngine {
         Dictionary<IEnumerator, float> waits = new();
 
         public void StartCoroutine(IEnumerator routine) {
+            waits.Remove(routine);
             if(routine.MoveNext()) {
                 waits[routine] = ((WaitForSeconds)routine.Current).seconds;
-            } else {
-                waits.Remove(routine);
             }
         }
 
